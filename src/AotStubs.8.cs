@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// keeps each stub even though nothing in this file calls it.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Truth test for TMP_InputValidator. The operator used is the implicit conversion to bool
