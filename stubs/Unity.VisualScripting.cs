@@ -1,5 +1,6 @@
 // Stand-in for the engine's visual-scripting runtime, which these machines lack: only the invoker
-// types that the stubs in src/ build and call. An invoker with no method bound returns null.
+// types that the stubs in src/ build and call. An invoker with no method bound returns null; the
+// untyped Invoke form passes its arguments on as given.
 
 using System.Reflection;
 
@@ -19,9 +20,9 @@ namespace Unity.VisualScripting
             return method?.Invoke(target, new object[] { arg0 });
         }
 
-        public object Invoke(object target)
+        public object Invoke(object target, params object[] args)
         {
-            return Invoke(target, default(TParam0));
+            return method?.Invoke(target, args);
         }
     }
 
@@ -39,9 +40,9 @@ namespace Unity.VisualScripting
             return method?.Invoke(target, new object[] { arg0, arg1 });
         }
 
-        public object Invoke(object target)
+        public object Invoke(object target, params object[] args)
         {
-            return Invoke(target, default(TParam0), default(TParam1));
+            return method?.Invoke(target, args);
         }
     }
 }

@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 op,
                 $"System.Void {invoker}::.ctor(System.Reflection.MethodInfo)",
                 $"System.Object {invoker}::Invoke(System.Object,{operands})",
-                $"System.Object {invoker}::Invoke(System.Object)",
+                $"System.Object {invoker}::Invoke(System.Object,System.Object[])",
             };
             using var module = ModuleDefinition.ReadModule(typeof(AotStubs).Assembly.Location);
             var stubs = module.GetType("Unity.VisualScripting.Generated.Aot.AotStubs").Methods
