@@ -1,6 +1,6 @@
-// The game's own script classes that the stubs in AotStubs.2.cs name. Nothing calls any of their
-// members, so they hold none; each is a MonoBehaviour, which is what lets the stubs compare them
-// and test them for truth through UnityEngine.Object's operators.
+// The game's own script classes that the stubs in AotStubs.UIElementsVideoAndScripts.cs name.
+// Nothing calls any of their members, so they hold none; each is a MonoBehaviour, which is what
+// lets the stubs compare them and test them for truth through UnityEngine.Object's operators.
 
 public class AntiGravi : UnityEngine.MonoBehaviour { }
 public class BackgroundMusicScript : UnityEngine.MonoBehaviour { }
