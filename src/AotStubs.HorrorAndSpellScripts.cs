@@ -19,23 +19,23 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Both operands are default, so null. The values never matter, because the body exists
             // to be compiled, not to produce a result.
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // Because both operands are typed UnityEngine.Object, this binds to
             // UnityEngine.Object's own == overload, whatever the method name prefix says. The
             // discard keeps the call without storing a result.
-            _ = l == m;
+            _ = left == right;
             // Closing the invoker over <UnityEngine.Object, UnityEngine.Object, bool> makes the
             // ahead-of-time compiler emit native code for that exact generic instantiation.
             // Reflection-driven visual scripts can't create new instantiations at runtime on such
             // platforms. The null MethodInfo only gives the constructor an argument.
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // The target is null because the operator being invoked is static. Passing both
             // operands references the typed two-argument Invoke overload of this instantiation.
-            n.Invoke(default(UnityEngine.Object), l, m);
+            invoker.Invoke(default(UnityEngine.Object), left, right);
             // The call with only a target references the invoker's other Invoke overload, so it is
             // compiled too. Drop either call and that path may be missing from an AOT build.
-            n.Invoke(default(UnityEngine.Object));
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -46,13 +46,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void GoldenKeyHorror_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
             // This binds to UnityEngine.Object's != overload, not to a per-type operator.
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -62,19 +62,19 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void JumpScareTrigger_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
+            UnityEngine.Object operand = default(UnityEngine.Object);
             // UnityEngine.Object's implicit bool conversion returns false for null and for
             // destroyed objects, unlike a plain reference null check. The cast here only forces
             // the conversion to be referenced.
-            _ = (bool)l;
+            _ = (bool)operand;
             // The one-operand shape <UnityEngine.Object, bool> is a separate instantiation from
             // the comparison invokers, so it needs its own invoker line.
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // The target is null because op_Implicit is static.
-            m.Invoke(default(UnityEngine.Object), l);
+            invoker.Invoke(default(UnityEngine.Object), operand);
             // This covers the target-only overload for the <UnityEngine.Object, bool>
             // instantiation.
-            m.Invoke(default(UnityEngine.Object));
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -83,12 +83,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void JumpScareTrigger_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -98,12 +98,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void JumpScareTrigger_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -113,11 +113,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void PortcullisController_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -127,12 +127,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void PortcullisController_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -142,12 +142,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void PortcullisController_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -156,11 +156,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void RustyKeyHorror_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -170,12 +170,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void RustyKeyHorror_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -184,12 +184,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void RustyKeyHorror_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -199,11 +199,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Lasercontroller_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -212,12 +212,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Lasercontroller_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -226,12 +226,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Lasercontroller_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -240,11 +240,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Antigravitycircle_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -254,12 +254,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Antigravitycircle_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -269,12 +269,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Antigravitycircle_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -283,11 +283,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Antigravityspellball_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -296,12 +296,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Antigravityspellball_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -310,12 +310,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Antigravityspellball_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -325,11 +325,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Firescroll_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -338,12 +338,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Firescroll_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -352,12 +352,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Firescroll_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -366,11 +366,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Fireball_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -379,12 +379,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Fireball_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -393,12 +393,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Fireball_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -407,11 +407,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Icescroll_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -420,12 +420,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Icescroll_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -434,12 +434,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Icescroll_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -448,11 +448,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Iceball_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -461,12 +461,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Iceball_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -475,12 +475,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Iceball_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -489,11 +489,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Wand_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -502,12 +502,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Wand_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -516,12 +516,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Wand_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -530,11 +530,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Deathmenu_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -543,12 +543,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Deathmenu_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -557,12 +557,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Deathmenu_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -571,11 +571,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void MainMenuScript_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -584,12 +584,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void MainMenuScript_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -598,12 +598,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void MainMenuScript_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -612,11 +612,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void DeathPlane_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -625,12 +625,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void DeathPlane_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -639,12 +639,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void DeathPlane_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -653,11 +653,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Doorcontroller_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -666,12 +666,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Doorcontroller_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -680,12 +680,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Doorcontroller_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -694,11 +694,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Engine_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -707,12 +707,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Engine_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -721,12 +721,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Engine_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -735,11 +735,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Pedestal_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -748,12 +748,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Pedestal_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -762,12 +762,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Pedestal_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -776,11 +776,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Portalcontroller_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -789,12 +789,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Portalcontroller_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -803,12 +803,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Portalcontroller_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -817,11 +817,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Interactor_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -830,12 +830,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Interactor_op_Equality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l == m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left == right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -844,12 +844,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Interactor_op_Inequality()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            UnityEngine.Object m = default(UnityEngine.Object);
-            _ = l != m;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> n = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            n.Invoke(default(UnityEngine.Object), l, m);
-            n.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object left = default(UnityEngine.Object);
+            UnityEngine.Object right = default(UnityEngine.Object);
+            _ = left != right;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), left, right);
+            invoker.Invoke(default(UnityEngine.Object));
         }
 
         /// <summary>
@@ -858,11 +858,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.PreserveAttribute()]
         public static void Playercontroller_op_Implicit()
         {
-            UnityEngine.Object l = default(UnityEngine.Object);
-            _ = (bool)l;
-            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> m = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            m.Invoke(default(UnityEngine.Object), l);
-            m.Invoke(default(UnityEngine.Object));
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            _ = (bool)operand;
+            Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default(UnityEngine.Object), operand);
+            invoker.Invoke(default(UnityEngine.Object));
         }
     }
 }
