@@ -41,13 +41,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// operands and a bool result. A player built this way cannot generate that code at
 			// runtime, so an instantiation with different type arguments is not covered by this
 			// line.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
 			// Calling Invoke once with arguments and once without references whichever members
 			// those two call shapes bind to. Code for each then exists for this instantiation. The
 			// target is null because the invoked member is static.
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -67,10 +67,10 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// This is the same closed invoker type as in script_op_Equality, because equality and
 			// inequality share one signature: two objects in, bool out.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 
 		}
 
@@ -88,17 +88,17 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit cast to bool uses UnityEngine.Object's implicit bool conversion. That
 			// makes this line a static reference to its op_Implicit method, the conversion used
 			// when an object is tested as a condition.
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
 			// This invoker takes one operand and returns bool, matching the conversion's
 			// signature. It is a different closed type from the two-operand invoker used by the
 			// equality stubs, so it needs its own construction.
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
 			// This follows the same pattern of calls with and without arguments, here applied to
 			// the one-operand invoker.
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		/// <summary>
@@ -111,12 +111,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		/// <summary>
 		/// The body is identical to script_op_Inequality. Only the method name differs.
@@ -127,12 +127,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -144,12 +144,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -158,12 +158,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void VolumetricLines_VolumetricLineBehavior_op_Inequality()
@@ -171,12 +171,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -188,12 +188,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -202,12 +202,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void VolumetricLines_VolumetricLineStripBehavior_op_Inequality()
@@ -215,12 +215,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -231,12 +231,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -245,12 +245,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TimelinePreferences_op_Inequality()
@@ -258,12 +258,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -274,12 +274,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -288,12 +288,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Inequality()
@@ -301,12 +301,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -318,12 +318,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -332,12 +332,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
@@ -345,12 +345,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -361,12 +361,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -375,12 +375,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
@@ -388,12 +388,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -404,12 +404,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -418,12 +418,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Inequality()
@@ -431,12 +431,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -447,12 +447,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -461,12 +461,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Inequality()
@@ -474,12 +474,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -491,12 +491,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -505,12 +505,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Button_op_Inequality()
@@ -518,12 +518,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -534,12 +534,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -548,12 +548,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Dropdown_op_Inequality()
@@ -561,12 +561,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -577,12 +577,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -591,12 +591,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Graphic_op_Inequality()
@@ -604,12 +604,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -620,12 +620,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -634,12 +634,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
@@ -647,12 +647,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -663,12 +663,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -677,12 +677,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_Image_op_Inequality()
@@ -690,12 +690,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -706,12 +706,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 
 		}
 		[Preserve]
@@ -720,12 +720,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_InputField_op_Inequality()
@@ -733,12 +733,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -751,12 +751,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_AspectRatioFitter_op_Equality()
@@ -764,12 +764,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
@@ -777,12 +777,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -793,12 +793,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_CanvasScaler_op_Equality()
@@ -806,12 +806,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_CanvasScaler_op_Inequality()
@@ -819,12 +819,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -835,12 +835,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Equality()
@@ -848,12 +848,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 == object2;
+			bool result = object1 == object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 		[Preserve]
 		public static void UnityEngine_UI_ContentSizeFitter_op_Inequality()
@@ -861,12 +861,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object object1 = null;
 			UnityEngine.Object object2 = null;
 
-			bool xd = object1 != object2;
+			bool result = object1 != object2;
 
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1, object2);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1, object2);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -878,12 +878,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object object1 = null;
 
-			bool xd = (bool)object1;
+			bool result = (bool)object1;
 
-			StaticFunctionInvoker<UnityEngine.Object, bool> I1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-			I1.Invoke(null, object1);
-			I1.Invoke(null);
+			invoker.Invoke(null, object1);
+			invoker.Invoke(null);
 		}
 	}
 }
